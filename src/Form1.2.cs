@@ -422,7 +422,6 @@ namespace LabelMaker
         //****************************
         //多角形の図形を描く
         //****************************
-        float downY;
         public void DrawPolygon(Graphics grp)
         {
             float r, cx, cy;

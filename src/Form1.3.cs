@@ -683,9 +683,9 @@ namespace LabelMaker
                 this.sucssetionCheck.Checked = false;
                 this.strCheck.Checked = false;
                 this.InputEnableSet();
-                this.picRadioButton.Checked = true;
-                this.dateCheckBox.Checked = true;
-                this.qrCheckBox.Checked = true;
+                this.picRadioButton.Checked = false;
+                this.dateCheckBox.Checked = false;
+                this.qrCheckBox.Checked = false;
                 this.labelData.serialCheck = false;
                 this.patternCheckBox.Checked = false;
                 this.strTextBox.Enabled = true;
@@ -1022,6 +1022,55 @@ namespace LabelMaker
             this.labelData.patternColor1_G = this.patternColor1Panel.BackColor.G;
             this.labelData.patternColor1_B = this.patternColor1Panel.BackColor.B;
             this.ObjectFromData();
+        }
+
+        //パターン作成
+        public void ObjectFromData()
+        {
+            // patternListBox's items in their order: each name is a HatchStyle's in Japanese.
+            HatchStyle[] hatchStyles = {
+                HatchStyle.Horizontal, HatchStyle.Vertical, HatchStyle.ForwardDiagonal, HatchStyle.BackwardDiagonal,
+                HatchStyle.Cross, HatchStyle.DiagonalCross, HatchStyle.LightDownwardDiagonal, HatchStyle.LightUpwardDiagonal,
+                HatchStyle.DarkDownwardDiagonal, HatchStyle.DarkUpwardDiagonal, HatchStyle.WideDownwardDiagonal, HatchStyle.WideUpwardDiagonal,
+                HatchStyle.LightVertical, HatchStyle.LightHorizontal, HatchStyle.NarrowVertical, HatchStyle.NarrowHorizontal,
+                HatchStyle.DarkVertical, HatchStyle.DarkHorizontal, HatchStyle.DashedDownwardDiagonal, HatchStyle.DashedUpwardDiagonal,
+                HatchStyle.DashedVertical, HatchStyle.DashedHorizontal, HatchStyle.SmallConfetti, HatchStyle.LargeConfetti,
+                HatchStyle.ZigZag, HatchStyle.Wave, HatchStyle.DiagonalBrick, HatchStyle.HorizontalBrick,
+                HatchStyle.Weave, HatchStyle.Plaid, HatchStyle.Divot, HatchStyle.DottedGrid,
+                HatchStyle.DottedDiamond, HatchStyle.Shingle, HatchStyle.Trellis, HatchStyle.Sphere,
+                HatchStyle.SmallGrid, HatchStyle.SmallCheckerBoard, HatchStyle.LargeCheckerBoard, HatchStyle.OutlinedDiamond,
+                HatchStyle.SolidDiamond };
+            Color backColor = Color.FromArgb(this.labelData.patternColor1_R, this.labelData.patternColor1_G, this.labelData.patternColor1_B);
+            Color foreColor = Color.FromArgb(this.labelData.patternColor2_R, this.labelData.patternColor2_G, this.labelData.patternColor2_B);
+            Brush patternBrush;
+            if (this.labelData.patternNumber < 100)
+            {
+                patternBrush = new HatchBrush(hatchStyles[this.labelData.patternNumber], foreColor, backColor);
+            }
+            else
+            {
+                // Items of the second and third lists are their list image, its dark pixels in the
+                // foreground colour and the rest in the background colour.
+                ListView listView = this.labelData.patternNumber < 200 ? this.patternListBox2 : this.patternListBox3;
+                Bitmap patImage = new Bitmap(this.imagePatList.Images[listView.Items[this.labelData.patternNumber % 100].ImageIndex]);
+                for (int y = 0; y < patImage.Height; y++)
+                {
+                    for (int x = 0; x < patImage.Width; x++)
+                    {
+                        Color pixel = patImage.GetPixel(x, y);
+                        patImage.SetPixel(x, y, pixel.A >= 128 && pixel.GetBrightness() < 0.5f ? foreColor : backColor);
+                    }
+                }
+                patternBrush = new TextureBrush(patImage, WrapMode.Tile);
+            }
+            // The tile is the size of the preview box; LavelDraw repeats it across the label.
+            Bitmap tile = new Bitmap(this.textureImgBox.Width, this.textureImgBox.Height);
+            Graphics grf = Graphics.FromImage(tile);
+            grf.FillRectangle(patternBrush, 0, 0, tile.Width, tile.Height);
+            grf.Dispose();
+            patternBrush.Dispose();
+            this.textureImgBox.Image = tile;
+            this.patternImgBox.Image = tile;
         }
 
         //フォームロード

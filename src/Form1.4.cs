@@ -7,8 +7,6 @@ using System.Drawing.Printing;
 using System.Windows.Forms;
 using System.ServiceProcess;
 using System.Drawing.Drawing2D;
-using DotNetBarcode;
-using System.Printing;
 
 #pragma warning disable IDE1006
 

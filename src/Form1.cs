@@ -614,10 +614,11 @@ namespace LabelMaker
             {
                 g.DrawString(labelData.fusionStr, labelData.strFont, solidbrush, dest, stringFormat);
             }
-            else if (barCodeCheck.Checked == true)
+            else
             {
-                // In barcode mode the caption is laid out at half its measured width and 0.5 mm
-                // less height, and is drawn through CompresStr instead of DrawString.
+                // In barcode or shrunken-text mode the caption is laid out at half its measured
+                // width and 0.5 mm less height, and is drawn through CompresStr instead of
+                // DrawString.
                 sizef1 = new SizeF(sizef1.Width * 0.5f, sizef1.Height - 0.5f);
                 dest = new PointF(writePosition.X + (labelData.width - sizef1.Width) * 1.060f / 2, writePosition.Y + (labelData.height - sizef1.Height) / 2 + downY + strDownY);
                 CompresStr(g, sizef1.Width, 2, dest);
@@ -672,6 +673,50 @@ namespace LabelMaker
                 heightNumeric.Value = (decimal)labelData.height;
             }
             downY = 0;
+        }
+
+        //ラベルデータ
+        public struct LabelData
+        {
+            public float width;
+            public float height;
+            public float spacing;
+            public bool serialCheck;
+            public string frontFix;
+            public bool frontFixCheck;
+            public string backFix;
+            public bool backFixCheck;
+            public string picFileName;
+            public bool picCheck;
+            public bool picRatio;
+            public int picPosition;
+            public bool patternEnabled;
+            public int patternNumber;
+            public byte patternColor1_R;
+            public byte patternColor1_G;
+            public byte patternColor1_B;
+            public byte patternColor2_R;
+            public byte patternColor2_G;
+            public byte patternColor2_B;
+            public int pattRotate;
+            public float pattSize;
+            public int serialNo1;
+            public int serialNo2;
+            public string fusionStr;
+            public Font strFont;
+            public byte strColorPanel_R;
+            public byte strColorPanel_G;
+            public byte strColorPanel_B;
+            public byte shapesColorPanel_R;
+            public byte shapesColorPanel_G;
+            public byte shapesColorPanel_B;
+            public byte backColorPanel_R;
+            public byte backColorPanel_G;
+            public byte backColorPanel_B;
+            public byte lineColorPanel_R;
+            public byte lineColorPanel_G;
+            public byte lineColorPanel_B;
+            public int selectShapes;
         }
     }
 }

@@ -48,7 +48,8 @@ static class Ui
                     done.Set();
                 }
             });
-            done.Wait();
+            if (!done.Wait(TimeSpan.FromSeconds(90)))
+                throw new TimeoutException("still open: " + string.Join(", ", Application.OpenForms.Cast<Form>().Select(f => f.Text)));
         }
         error?.Throw();
     }
@@ -99,7 +100,15 @@ static class Ui
     // The outline: lineColorPanel's DarkGray, lightened where the 0.1 mm pen is antialiased.
     public static readonly Func<Color, bool> Outline = c => c.A > 200 && c.R == c.G && c.G == c.B && c.R > 100 && c.R < 240;
 
-    public static string Temp(string name) => Path.Combine(Path.GetTempPath(), name);
+    // A folder of the tests' own: Mono's file dialog can crash listing a busy /tmp.
+    public static string Temp(string name)
+    {
+        string folder = Path.Combine(Path.GetTempPath(), "labelmaker-tests");
+        Directory.CreateDirectory(folder);
+        string path = Path.Combine(folder, name);
+        File.Delete(path);
+        return path;
+    }
 
     // Answers the next modal window (message box or dialog) with result once it shows.
     public static void Answer(DialogResult result, Action<Form> before = null)
@@ -107,12 +116,19 @@ static class Ui
         var timer = new System.Windows.Forms.Timer { Interval = 200 };
         timer.Tick += (s, e) =>
         {
-            Form modal = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible && f.DialogResult == DialogResult.None);
+            Form modal = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
             if (modal == null) return;
             timer.Dispose();
             before?.Invoke(modal);
             modal.DialogResult = result;
         };
         timer.Start();
+    }
+
+    // Picks path in the next file dialog and presses its Open or Save button, as a user does.
+    public static void Choose(FileDialog dialog, string path)
+    {
+        dialog.FileName = path;
+        Answer(DialogResult.OK, modal => modal.Controls.OfType<Button>().First(b => b.Text == "Open" || b.Text == "Save").PerformClick());
     }
 }

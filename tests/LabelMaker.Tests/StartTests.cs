@@ -17,8 +17,8 @@ public class StartTests
             // The A4 frame (297 x 210 mm, dash-dot RoyalBlue) and the orange cursor on the 10 x 10 mm
             // cell at (5, 5) mm.
             Assert.True(Ui.Count(grid, 100, 209.5f, 50, 1, Ui.Like(Color.RoyalBlue)) > 0);
-            Assert.True(Ui.Count(grid, 4.5f, 4.5f, 11, 11, Ui.Like(Color.Orange)) > 0);
-            Assert.Equal(0, Ui.Count(grid, 16, 4.5f, 11, 11, Ui.Like(Color.Orange)));
+            Assert.True(Ui.Count(grid, 4.5f, 4.5f, 11, 11, Ui.Frame) > 0);
+            Assert.Equal(0, Ui.Count(grid, 16, 4.5f, 11, 11, Ui.Frame));
             Assert.Equal(0, Ui.Count(Ui.SheetBox(form).Image, 0, 0, 297, 210, Ui.Opaque));
         });
     }

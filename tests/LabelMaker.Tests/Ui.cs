@@ -8,6 +8,9 @@ using System.Runtime.ExceptionServices;
 using System.Threading;
 using System.Windows.Forms;
 using LabelMaker;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 // Every form lives on one STA thread: Form1_Load's mutex belongs to the first thread that takes it.
 static class Ui
@@ -94,6 +97,9 @@ static class Ui
         c => c.A > 200 && Math.Abs(c.R - target.R) < 60 && Math.Abs(c.G - target.G) < 60 && Math.Abs(c.B - target.B) < 60;
 
     public static readonly Func<Color, bool> Dark = c => c.A > 200 && c.R < 90 && c.G < 90 && c.B < 90;
+
+    // The orange cursor frame, also where its 0.1 mm line is blended into the grid.
+    public static readonly Func<Color, bool> Frame = c => c.A > 50 && c.R > 200 && c.B + 40 < c.G;
 
     public static readonly Func<Color, bool> Opaque = c => c.A > 0;
 

@@ -120,13 +120,25 @@ static class Ui
     public static void Answer(DialogResult result, Action<Form> before = null)
     {
         var timer = new System.Windows.Forms.Timer { Interval = 200 };
+        Form seen = null;
         timer.Tick += (s, e) =>
         {
+            // The window is answered on the tick after it first shows, once it has settled.
             Form modal = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
-            if (modal == null) return;
+            if (modal == null || modal != seen)
+            {
+                seen = modal;
+                return;
+            }
             timer.Dispose();
-            before?.Invoke(modal);
-            modal.DialogResult = result;
+            try
+            {
+                before?.Invoke(modal);
+            }
+            finally
+            {
+                modal.DialogResult = result;
+            }
         };
         timer.Start();
     }
@@ -135,6 +147,10 @@ static class Ui
     public static void Choose(FileDialog dialog, string path)
     {
         dialog.FileName = path;
-        Answer(DialogResult.OK, modal => modal.Controls.OfType<Button>().First(b => b.Text == "Open" || b.Text == "Save").PerformClick());
+        Answer(DialogResult.OK, modal =>
+        {
+            modal.Controls.OfType<ComboBox>().First(box => box.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+            modal.Controls.OfType<Button>().First(button => button.Text == "Open" || button.Text == "Save").PerformClick();
+        });
     }
 }

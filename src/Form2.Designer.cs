@@ -43,7 +43,7 @@ namespace LabelMaker
             this.topPanel.Controls.Add(this.closeButton);
             this.topPanel.Dock = System.Windows.Forms.DockStyle.Top;
             this.topPanel.Name = "topPanel";
-            this.topPanel.Size = new System.Drawing.Size(784, 36);
+            this.topPanel.Size = new System.Drawing.Size(784, 40);
             // 
             // label1
             // 
@@ -104,17 +104,17 @@ namespace LabelMaker
             // printButton
             // 
             this.printButton.DialogResult = System.Windows.Forms.DialogResult.OK;
-            this.printButton.Location = new System.Drawing.Point(600, 6);
+            this.printButton.Location = new System.Drawing.Point(600, 5);
             this.printButton.Name = "printButton";
-            this.printButton.Size = new System.Drawing.Size(80, 24);
+            this.printButton.Size = new System.Drawing.Size(80, 30);
             this.printButton.Text = "印 刷";
             // 
             // closeButton
             // 
             this.closeButton.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-            this.closeButton.Location = new System.Drawing.Point(690, 6);
+            this.closeButton.Location = new System.Drawing.Point(690, 5);
             this.closeButton.Name = "closeButton";
-            this.closeButton.Size = new System.Drawing.Size(80, 24);
+            this.closeButton.Size = new System.Drawing.Size(80, 30);
             this.closeButton.Text = "閉じる";
             // 
             // printPreviewControl

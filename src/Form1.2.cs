@@ -28,12 +28,12 @@ namespace LabelMaker
                                         new PointF(strPointF.X    ,strPointF.Y + cy)};
             // Maps the path's bounding box onto the parallelogram strPointF, (X+cx, Y), (X, Y+cy),
             // so the text is stretched to exactly cx by cy whatever its natural size. The
-            // transform stays set on grf after this method returns, so anything drawn on grf
-            // afterwards is also mapped this way.
+            // transform is reset after the fill, so what is drawn on grf afterwards is not mapped.
             grf.Transform = new Matrix(rcF, pnts);
 
             //文字列を描画する
             grf.FillPath(new SolidBrush(strColorPanel.BackColor), gp);
+            grf.ResetTransform();
             gp.Dispose();
         }
 

@@ -74,9 +74,9 @@ namespace LabelMaker
             // 
             // casseteLabel
             // 
+            this.casseteLabel.AutoSize = true;
             this.casseteLabel.Location = new System.Drawing.Point(252, 12);
             this.casseteLabel.Name = "casseteLabel";
-            this.casseteLabel.Size = new System.Drawing.Size(150, 12);
             // 
             // label3
             // 

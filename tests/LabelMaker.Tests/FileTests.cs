@@ -99,6 +99,8 @@ public class FileTests
             Assert.Same(document, preview.printPreviewControl.Document);
             Assert.Equal("A4", preview.papSizeComboBox.Text);
             Assert.NotEqual("", preview.casseteLabel.Text);
+            // Mono draws no text in a label shorter than its font's line.
+            Assert.True(preview.casseteLabel.Height >= preview.casseteLabel.Font.Height);
             DateTime start = DateTime.Now.AddSeconds(-1);
             Ui.Answer(DialogResult.OK, modal =>
             {

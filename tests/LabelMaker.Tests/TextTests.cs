@@ -79,6 +79,10 @@ public class TextTests
             Image sheet = Ui.SheetBox(form).Image;
             Assert.True(Ui.Count(sheet, 10, 6, 50, 28, Ui.Dark) > 1000);
             Assert.Equal(0, Ui.Count(sheet, 5.5f, 10, 3.5f, 20, Ui.Dark));
+            // The next label's bars fill its own cell, 60 mm to the right.
+            Ui.Make(form);
+            sheet = Ui.SheetBox(form).Image;
+            Assert.True(Ui.Count(sheet, 70, 6, 50, 28, Ui.Dark) > 1000);
         });
     }
 

@@ -134,9 +134,10 @@ namespace LabelMaker
                 {
                     labelData.fusionStr = " ";
                 }
-                // This assignment replaces the single space set just above, so an empty box yields
-                // an empty string.
-                labelData.fusionStr = strTextBox.Text;        //文言テキストボックスの値をラベルデータ変数fusionStrに代入
+                else
+                {
+                    labelData.fusionStr = strTextBox.Text;        //文言テキストボックスの値をラベルデータ変数fusionStrに代入
+                }
                 if (setCountCheckBox.Checked)
                 {
                     for (x = 0; x < setCount; x++)
@@ -156,7 +157,10 @@ namespace LabelMaker
                 {
                     labelData.fusionStr = " ";
                 }
-                labelData.fusionStr = strTextBox.Text;        //文言テキストボックスの値をコードパスに代入
+                else
+                {
+                    labelData.fusionStr = strTextBox.Text;        //文言テキストボックスの値をコードパスに代入
+                }
                 if (setCountCheckBox.Checked)
                 {
                     for (x = 0; x < setCount; x++)
@@ -191,8 +195,10 @@ namespace LabelMaker
             {
                 if (qrTextBox.Text == "")
                 {
-                    // An empty QR text leaves without setting noSave or resetting the view, so
-                    // nothing from the QR step is recorded.
+                    // An empty QR text draws no QR code. What the modes above drew is still
+                    // recorded and the view reset before leaving.
+                    noSave = true;
+                    FirstCarsol();
                     return;
                 }
                 
@@ -278,11 +284,11 @@ namespace LabelMaker
                 {
                     // Both window states compute the same spot: 25 px in from the right edge and
                     // 26 px down, below the menu strip.
-                    toolPanel.Location = new Point(ActiveForm.Width - 25 - toolPanel.Width, 26);
+                    toolPanel.Location = new Point(this.Width - 25 - toolPanel.Width, 26);
                 }
                 else
                 {
-                    toolPanel.Location = new Point(ActiveForm.Width - 25 - toolPanel.Width, 26);
+                    toolPanel.Location = new Point(this.Width - 25 - toolPanel.Width, 26);
                 }
                 // A right-docked panel collapses to a 15 px wide strip, and an up-docked one to a
                 // 30 px high strip. SmallTimer applies that size later.
@@ -356,9 +362,9 @@ namespace LabelMaker
             toolPanel.Dock = DockStyle.None;
             if (this.WindowState == FormWindowState.Maximized)
             {
-                toolPanel.Location = new Point(ActiveForm.Width - 25 - toolPanel.Width, 26);
+                toolPanel.Location = new Point(this.Width - 25 - toolPanel.Width, 26);
             }
-            toolPanel.Location = new Point(ActiveForm.Width - 25 - toolPanel.Width, 26);
+            toolPanel.Location = new Point(this.Width - 25 - toolPanel.Width, 26);
             toolSmallSize = new Size(15, toolPanel_H);
             ToolButtonReset();
             toolRightButton.BackColor = Color.DimGray;
@@ -415,7 +421,7 @@ namespace LabelMaker
             {
                 // The collapsed width differs, so X is recomputed to keep the strip against the
                 // right edge.
-                toolPanel.Location = new Point(ActiveForm.Width - 25 - toolPanel.Width, 26);
+                toolPanel.Location = new Point(this.Width - 25 - toolPanel.Width, 26);
             }
         }
 
@@ -480,27 +486,27 @@ namespace LabelMaker
                     grp.DrawRectangle(shapesPen, writePosition.X + 0.5f + (labelData.width - r) / 2, writePosition.Y + 0.5f + (labelData.height - r) / 2, r - 1, r - 1);
                     grp.DrawRectangle(shapesPen, writePosition.X + 0.5f + (labelData.width - r) / 2 + spacing, writePosition.Y + 0.5f + (labelData.height - r) / 2 + spacing, r - 1 - spacing * 2, r - 1 - spacing * 2);
                     break;
-                case 9:     //五角
+                case 9:     //菱形
                     vectorNo = 4;
                     dbCheck = false;
                     break;
-                case 10:     //ドーナツ五角
+                case 10:     //ドーナツ菱形
                     vectorNo = 4;
                     dbCheck = true;
                     break;
-                case 11:     //六角
+                case 11:     //五角
                     vectorNo = 5;
                     dbCheck = false;
                     break;
-                case 12:     //ドーナツ六角
+                case 12:     //ドーナツ五角
                     vectorNo = 5;
                     dbCheck = true;
                     break;
-                case 13:     //七角
+                case 13:     //六角
                     vectorNo = 6;
                     dbCheck = false;
                     break;
-                case 14:     //ドーナツ七角
+                case 14:     //ドーナツ六角
                     vectorNo = 6;
                     dbCheck = true;
                     break;
@@ -516,7 +522,7 @@ namespace LabelMaker
                 PointF[] TriPoint = new PointF[vectorNo + 1];
                 // downY is a field, not a local. It is cleared here and again after drawing so no
                 // offset carries over to the next shape.
-                downY = 0;                                          //七角=0
+                downY = 0;                                          //六角=0
 
                 r_backUp = r;
                 r /= 2;                                //中心部xy
@@ -539,7 +545,7 @@ namespace LabelMaker
                 {
                     // Uses r after the 0.9 shrink. For r_backUp = 30, r = 13.5 and downY = (30 -
                     // (13.5 + 9.18)) / 6, which is about 1.22 mm.
-                    downY = (r_backUp - (r + r * 0.68f)) / 2 / 3;    //六角=    (r-rに比例した位置ズレ半分)
+                    downY = (r_backUp - (r + r * 0.68f)) / 2 / 3;    //五角=    (r-rに比例した位置ズレ半分)
                 }
 
 
@@ -710,7 +716,9 @@ namespace LabelMaker
 
             g2 = Graphics.FromImage(memoryImage);
             g2.DrawImage(DrawShowBox.BackgroundImage, 0, 0);
+            DrawShowBox.BackgroundImage.Dispose();
 
+            g1.Dispose();
             g1 = Graphics.FromImage(memoryImage);
             g1.PageUnit = GraphicsUnit.Millimeter;
             g1.PageScale = 1;
@@ -766,7 +774,9 @@ namespace LabelMaker
 
             g2 = Graphics.FromImage(memoryImage);
             g2.DrawImage(DrawShowBox.BackgroundImage, 0, 0);
+            DrawShowBox.BackgroundImage.Dispose();
 
+            g1.Dispose();
             g1 = Graphics.FromImage(memoryImage);
             g1.PageUnit = GraphicsUnit.Millimeter;
             g1.PageScale = 1;
@@ -823,7 +833,9 @@ namespace LabelMaker
 
             g2 = Graphics.FromImage(memoryImage);
             g2.DrawImage(DrawShowBox.BackgroundImage, 0, 0);
+            DrawShowBox.BackgroundImage.Dispose();
 
+            g1.Dispose();
             g1 = Graphics.FromImage(memoryImage);
             g1.PageUnit = GraphicsUnit.Millimeter;
             g1.PageScale = 1;
@@ -869,7 +881,9 @@ namespace LabelMaker
 
             g2 = Graphics.FromImage(memoryImage);
             g2.DrawImage(DrawShowBox.BackgroundImage, 0, 0);
+            DrawShowBox.BackgroundImage.Dispose();
 
+            g1.Dispose();
             g1 = Graphics.FromImage(memoryImage);
             g1.PageUnit = GraphicsUnit.Millimeter;
             g1.PageScale = 1;
@@ -1013,8 +1027,8 @@ namespace LabelMaker
                                      (int)(((A4sizeHeight + 20) * g1.DpiY) / 25.4f), g1);
             memoryImage.SetResolution(100, 100);
 
-            // Arrow keys use fixed cell steps and ignore tweak mode. Unlike the buttons, they draw
-            // the cursor into Image, not BackgroundImage.
+            // Arrow keys use fixed cell steps and ignore tweak mode. Like the buttons, they draw
+            // the cursor into BackgroundImage, so the printed Image is never touched.
             switch (e.KeyCode)
             {
                 case Keys.Up:   //上
@@ -1025,9 +1039,13 @@ namespace LabelMaker
                         writePosition.Y = printY;
                     }
 
-                    g2 = Graphics.FromImage(memoryImage);
-                    g2.DrawImage(backupPicture.Image, 0, 0);
+                    GridDraw();
 
+                    g2 = Graphics.FromImage(memoryImage);
+                    g2.DrawImage(DrawShowBox.BackgroundImage, 0, 0);
+                    DrawShowBox.BackgroundImage.Dispose();
+
+                    g1.Dispose();
                     g1 = Graphics.FromImage(memoryImage);
                     g1.PageUnit = GraphicsUnit.Millimeter;
                     g1.PageScale = 1;
@@ -1035,7 +1053,7 @@ namespace LabelMaker
 
                     g1.DrawRectangle(movePen, writePosition.X, writePosition.Y, labelData.width, labelData.height);
 
-                    DrawShowBox.Image = memoryImage;
+                    DrawShowBox.BackgroundImage = memoryImage;
                     g2.Dispose();
                     g1.Dispose();
                     break;
@@ -1047,9 +1065,13 @@ namespace LabelMaker
                         writePosition.Y = printY;
                         writePosition.X = printX;
                     }
-                    g2 = Graphics.FromImage(memoryImage);
-                    g2.DrawImage(backupPicture.Image, 0, 0);
+                    GridDraw();
 
+                    g2 = Graphics.FromImage(memoryImage);
+                    g2.DrawImage(DrawShowBox.BackgroundImage, 0, 0);
+                    DrawShowBox.BackgroundImage.Dispose();
+
+                    g1.Dispose();
                     g1 = Graphics.FromImage(memoryImage);
                     g1.PageUnit = GraphicsUnit.Millimeter;
                     g1.PageScale = 1;
@@ -1057,7 +1079,7 @@ namespace LabelMaker
 
                     g1.DrawRectangle(movePen, writePosition.X, writePosition.Y, labelData.width, labelData.height);
 
-                    DrawShowBox.Image = memoryImage;
+                    DrawShowBox.BackgroundImage = memoryImage;
                     g2.Dispose();
                     g1.Dispose();
                     break;
@@ -1078,9 +1100,13 @@ namespace LabelMaker
                             }
                         }
                     }
-                    g2 = Graphics.FromImage(memoryImage);
-                    g2.DrawImage(backupPicture.Image, 0, 0);
+                    GridDraw();
 
+                    g2 = Graphics.FromImage(memoryImage);
+                    g2.DrawImage(DrawShowBox.BackgroundImage, 0, 0);
+                    DrawShowBox.BackgroundImage.Dispose();
+
+                    g1.Dispose();
                     g1 = Graphics.FromImage(memoryImage);
                     g1.PageUnit = GraphicsUnit.Millimeter;
                     g1.PageScale = 1;
@@ -1088,7 +1114,7 @@ namespace LabelMaker
 
                     g1.DrawRectangle(movePen, writePosition.X, writePosition.Y, labelData.width, labelData.height);
 
-                    DrawShowBox.Image = memoryImage;
+                    DrawShowBox.BackgroundImage = memoryImage;
                     g2.Dispose();
                     g1.Dispose();
                     break;
@@ -1104,9 +1130,13 @@ namespace LabelMaker
                             writePosition.Y = printY;
                         }
                     }
-                    g2 = Graphics.FromImage(memoryImage);
-                    g2.DrawImage(backupPicture.Image, 0, 0);
+                    GridDraw();
 
+                    g2 = Graphics.FromImage(memoryImage);
+                    g2.DrawImage(DrawShowBox.BackgroundImage, 0, 0);
+                    DrawShowBox.BackgroundImage.Dispose();
+
+                    g1.Dispose();
                     g1 = Graphics.FromImage(memoryImage);
                     g1.PageUnit = GraphicsUnit.Millimeter;
                     g1.PageScale = 1;
@@ -1114,11 +1144,13 @@ namespace LabelMaker
 
                     g1.DrawRectangle(movePen, writePosition.X, writePosition.Y, labelData.width, labelData.height);
 
-                    DrawShowBox.Image = memoryImage;
+                    DrawShowBox.BackgroundImage = memoryImage;
                     g2.Dispose();
                     g1.Dispose();
                     break;
                 default:
+                    g1.Dispose();
+                    memoryImage.Dispose();
                     break;
             }
         }

@@ -43,6 +43,7 @@ namespace LabelMaker
                     return;
                 }
             }
+            this.noSave = false;
             Application.Exit();
         }
 
@@ -52,8 +53,8 @@ namespace LabelMaker
             // The image is copied before the dialog opens, so what gets saved is the label as it
             // was when Save was chosen.
             Bitmap fileImg = new Bitmap(this.DrawShowBox.Image);
-            this.saveFileDialog.ShowDialog();
-            if (this.saveFileDialog.FileName != "")
+            DialogResult sDialog = this.saveFileDialog.ShowDialog();
+            if (sDialog == DialogResult.OK && this.saveFileDialog.FileName != "")
             {
                 fileImg.Save(this.saveFileDialog.FileName);
                 this.noSave = false;
@@ -62,6 +63,7 @@ namespace LabelMaker
             {
                 MessageBox.Show("ファイル名を入力してください", "警告");
             }
+            fileImg.Dispose();
             // The dialog is disposed after each use, and the next Save reuses the same field.
             this.saveFileDialog.Dispose();
         }
@@ -79,11 +81,11 @@ namespace LabelMaker
                     return;
                 }
             }
-            // If no file is chosen, this blank bitmap is drawn instead, so the label is left
-            // unchanged apart from a refresh.
+            // If no file is chosen or the dialog is cancelled, this blank bitmap is drawn instead,
+            // so the label is left unchanged apart from a refresh.
             Bitmap fileImg = new Bitmap(DrawShowBox.Width, DrawShowBox.Height);
-            this.openFileDialog.ShowDialog();
-            if (this.openFileDialog.FileName != "")
+            DialogResult oDialog = this.openFileDialog.ShowDialog();
+            if (oDialog == DialogResult.OK && this.openFileDialog.FileName != "")
             {
                 fileImg = new Bitmap(this.openFileDialog.FileName);
                 // The image is forced to 100 DPI so its drawn size in millimetres depends only on
@@ -111,6 +113,7 @@ namespace LabelMaker
             }
             grf.DrawImage(fileImg, OpenPoint);
             grf.Dispose();
+            fileImg.Dispose();
             this.DrawShowBox.Refresh();
             this.openFileDialog.Dispose();
         }
@@ -233,10 +236,9 @@ namespace LabelMaker
                         // display already follows the chosen aspect-ratio option.
                         this.pictureImgBox.Image = new Bitmap(this.picOpenFileDialog.FileName);
                         this.labelData.picFileName = this.picOpenFileDialog.FileName;
-                        // The flag is cleared after loading, and PicRadioButton_Click treats a
-                        // cleared flag as "off", so the next click there turns the picture option
-                        // on.
-                        this.labelData.picCheck = false;
+                        // The picture option stays on after loading, so the next click on
+                        // PicRadioButton turns it off.
+                        this.labelData.picCheck = true;
                     }
                     else
                     {
@@ -487,7 +489,7 @@ namespace LabelMaker
             {
                 return;
             }
-            else if (indexStr > 1 || indexStr < 0)
+            else if (indexStr > 0 || indexStr < 0)
             {
                 barCodeStr = "*" + barCodeStr;
             }
@@ -510,6 +512,7 @@ namespace LabelMaker
             this.bc1.WriteBar(barCodeStr, 5, 2, barSize.Width, barSize.Height, barCodeGrf);
             // The same bitmap is shown in the QR preview box, so printing a barcode replaces any
             // QR preview shown there.
+            this.qrPictureBox.BackgroundImage?.Dispose();
             this.qrPictureBox.BackgroundImage = barCodeMap;
             // The barcode is drawn 5 units right of and 1 unit below the write position, which
             // matches the margins taken off in barSize.
@@ -549,6 +552,7 @@ namespace LabelMaker
             this.bc1.QRSetECCRate = DotNetBarcode.QRECCRates.ECC_LOW;
             this.bc1.WriteBar(qrStr, 0, 0,
                 qrSize.Width, qrSize.Height, qrGrf);
+            this.qrPictureBox.BackgroundImage?.Dispose();
             this.qrPictureBox.BackgroundImage = QRMap;
             // This centres the square on the label: offset = (label edge − side) / 2. For a 40 ×
             // 25 label, X = 7.5 and Y = 0. Y also uses the width because the bitmap is square.
@@ -588,6 +592,7 @@ namespace LabelMaker
             this.bc1.QRSetECCRate = DotNetBarcode.QRECCRates.ECC_LOW;
             this.bc1.WriteBar(qrStr, 0, 0,
                 qrSize.Width, qrSize.Height, qrGrf);
+            this.qrPictureBox.BackgroundImage?.Dispose();
             this.qrPictureBox.BackgroundImage = qrMap;
             qrGrf.Dispose();
             // Showing a QR preview turns the QR option on and clears the options that conflict
@@ -1103,12 +1108,13 @@ namespace LabelMaker
                 else
                 {
                     Bitmap fileImg = new Bitmap(this.DrawShowBox.Image);
-                    this.saveFileDialog.ShowDialog();
-                    if (this.saveFileDialog.FileName != "")
+                    DialogResult sDialog = this.saveFileDialog.ShowDialog();
+                    if (sDialog == DialogResult.OK && this.saveFileDialog.FileName != "")
                     {
                         fileImg.Save(this.saveFileDialog.FileName);
                         this.noSave = false;
                     }
+                    fileImg.Dispose();
                     this.saveFileDialog.Dispose();
                 }
             }

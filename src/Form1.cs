@@ -379,10 +379,12 @@ namespace LabelMaker
                     }
                     if (j % 10 == 0)
                     {
+                        myPen.Dispose();
                         myPen = new Pen(Color.LightPink, 0.1f);
                     }
                     g.DrawLine(myPen, j, 0, j, DotHeight);
                     g.DrawLine(myPen, 0, i, OBitmap.Width, i);
+                    myPen.Dispose();
                     i++;
                 }
             }
@@ -396,6 +398,7 @@ namespace LabelMaker
             g.RotateTransform(-90.0f);
             g.PageUnit = GraphicsUnit.Pixel;
             g.DrawRectangles(userRangePen, new RectangleF[] { printDocument.DefaultPageSettings.PrintableArea });
+            DrawShowBox.BackgroundImage?.Dispose();
             DrawShowBox.BackgroundImage = (Image)OBitmap;
             g.Dispose();
         }
@@ -410,6 +413,8 @@ namespace LabelMaker
             // Copies the grid background and then draws the orange outline where the first label
             // will go, without altering the label image layer.
             workGraphic.DrawImage(DrawShowBox.BackgroundImage, 0, 0);
+            DrawShowBox.BackgroundImage.Dispose();
+            fg.Dispose();
             fg = Graphics.FromImage(resultBitmap);
             fg.PageUnit = GraphicsUnit.Millimeter;
             fg.PageScale = 1;
@@ -457,12 +462,12 @@ namespace LabelMaker
                 labelData.width = (float)Math.Ceiling(sizef1.Width + 1);
                 RatioFlag = 1;
             }
-            // If both the width and the height overflow, RatioFlag ends as 2, so only the height
-            // is written back to heightNumeric at the end.
+            // If both the width and the height overflow, RatioFlag ends as 3, so both are written
+            // back to the numerics at the end.
             if (sizef1.Height > labelData.height)//文字高さが高さを超えたら
             {
                 labelData.height = (float)Math.Ceiling(sizef1.Height);
-                RatioFlag = 2;
+                RatioFlag += 2;
             }
 
             //base
@@ -497,6 +502,7 @@ namespace LabelMaker
                 if (pictureImgBox.Image == null)
                 {
                     g.DrawRectangle(linePen, writePosition.X, writePosition.Y, labelData.width, labelData.height);
+                    g.Dispose();
                     return;
                 }
                 else
@@ -663,14 +669,16 @@ namespace LabelMaker
                 }
             }
             // The numerics are updated only after drawing, so the next label starts from the
-            // enlarged size. A value outside the numeric's Minimum or Maximum throws here.
-            if (RatioFlag == 1)
+            // enlarged size. A value outside the numeric's Minimum or Maximum throws here. Writing
+            // the width reloads the height from its numeric, so the enlarged height is kept first.
+            float ratioHeight = labelData.height;
+            if (RatioFlag == 1 || RatioFlag == 3)
             {
                 widthNumeric.Value = (decimal)labelData.width;
             }
-            if (RatioFlag == 2)
+            if (RatioFlag >= 2)
             {
-                heightNumeric.Value = (decimal)labelData.height;
+                heightNumeric.Value = (decimal)ratioHeight;
             }
             downY = 0;
         }

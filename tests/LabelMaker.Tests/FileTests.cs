@@ -54,6 +54,11 @@ public class FileTests
             Image sheet = Ui.SheetBox(form).Image;
             Assert.True(Ui.Count(sheet, 6, 6, 24, 24, Ui.Like(Color.Red)) > 8000);
             Assert.Equal(0, Ui.Count(sheet, 0.5f, 6, 4, 24, Ui.Opaque) + Ui.Count(sheet, 6, 0.5f, 24, 4, Ui.Opaque));
+            // Open chosen again and cancelled draws nothing: the warning is all that shows.
+            Menu(form, "新規作成").PerformClick();
+            Ui.Answer(DialogResult.Cancel, dialog => Ui.Answer(DialogResult.OK));
+            Menu(form, "開く").PerformClick();
+            Assert.Equal(0, Ui.Count(Ui.SheetBox(form).Image, 6, 6, 24, 24, Ui.Opaque));
         });
     }
 
@@ -71,6 +76,14 @@ public class FileTests
             {
                 Assert.Equal(Ui.SheetBox(form).Image.Size, saved.Size);
                 Assert.True(Ui.Count(saved, 10, 34.5f, 50, 1, Ui.Outline) > 0);
+            }
+            // Save chosen again and cancelled leaves the file as it was.
+            Ui.Make(form);
+            Ui.Answer(DialogResult.Cancel, dialog => Ui.Answer(DialogResult.OK));
+            Menu(form, "保存").PerformClick();
+            using (var saved = new Bitmap(path))
+            {
+                Assert.Equal(0, Ui.Count(saved, 70, 34.5f, 50, 1, Ui.Outline));
             }
         });
     }

@@ -72,6 +72,10 @@ public class PictureTests
             Assert.False(Ui.Get<RadioButton>(form, "ratioCheckBox1").Checked);
             Ui.Make(form);
             Assert.True(Ui.Count(Ui.SheetBox(form).Image, 6, 10, 58, 1, Ui.Like(Color.Red)) > 220);
+            // With a picture loaded, the option's button still turns the option off.
+            Ui.Click(Ui.Get<CheckBox>(form, "picRadioButton"));
+            Assert.False(Ui.Get<CheckBox>(form, "picRadioButton").Checked);
+            Assert.False(Ui.Get<Button>(form, "pictureLoadButton").Enabled);
         });
     }
 

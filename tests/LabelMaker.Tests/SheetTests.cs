@@ -54,11 +54,12 @@ public class SheetTests
             Press(form, "rightButton");
             Press(form, "downButton");
             Assert.Equal(new PointF(8, 8), Ui.Cursor(form));
-            // The arrow keys always move a whole cell and draw the frame on the sheet image.
+            // The arrow keys always move a whole cell, and the frame stays off the printed image.
             Ui.Call(form, "OnKeyDown", new KeyEventArgs(Keys.Right));
             Ui.Call(form, "OnKeyDown", new KeyEventArgs(Keys.Down));
             Assert.Equal(new PointF(68, 40), Ui.Cursor(form));
-            Assert.True(Ui.Count(Ui.SheetBox(form).Image, 75, 39.5f, 40, 1, Ui.Frame) > 0);
+            Assert.True(Ui.Count(Ui.SheetBox(form).BackgroundImage, 75, 39.5f, 40, 1, Ui.Frame) > 0);
+            Assert.Equal(0, Ui.Count(Ui.SheetBox(form).Image, 75, 39.5f, 40, 1, Ui.Frame));
             Ui.Call(form, "OnKeyDown", new KeyEventArgs(Keys.Left));
             Ui.Call(form, "OnKeyDown", new KeyEventArgs(Keys.Up));
             Assert.Equal(new PointF(8, 8), Ui.Cursor(form));
@@ -125,6 +126,12 @@ public class SheetTests
             Ui.Call(panel, "OnMouseEnter", System.EventArgs.Empty);
             Assert.False(form.smallTimer.Enabled);
             Assert.Equal(full, panel.Size);
+            // Docked right it shrinks against the window's right edge.
+            Press(form, "toolRightButton");
+            Ui.Call(Ui.SheetBox(form), "OnMouseEnter", System.EventArgs.Empty);
+            Ui.Call(form, "SmallTimer_Tick", form.smallTimer, System.EventArgs.Empty);
+            Assert.Equal(new Rectangle(form.Width - 40, 26, 15, full.Height), panel.Bounds);
+            Ui.Call(panel, "OnMouseEnter", System.EventArgs.Empty);
             // Docked up it shrinks to a 30 px band; locked it stays whole.
             Press(form, "toolUpButton");
             Assert.Equal(new Size(full.Width, 30), panel.Size);

@@ -79,10 +79,13 @@ public class TextTests
             Image sheet = Ui.SheetBox(form).Image;
             Assert.True(Ui.Count(sheet, 10, 6, 50, 28, Ui.Dark) > 1000);
             Assert.Equal(0, Ui.Count(sheet, 5.5f, 10, 3.5f, 20, Ui.Dark));
+            Image first = Ui.Get<PictureBox>(form, "qrPictureBox").BackgroundImage;
             // The next label's bars fill its own cell, 60 mm to the right.
             Ui.Make(form);
             sheet = Ui.SheetBox(form).Image;
             Assert.True(Ui.Count(sheet, 70, 6, 50, 28, Ui.Dark) > 1000);
+            // The code shown before is released when the next replaces it.
+            Assert.Throws<ArgumentException>(() => first.Width);
         });
     }
 
@@ -133,6 +136,14 @@ public class TextTests
                 Assert.Equal("ラベル-123", Decode(cell, BarcodeFormat.QR_CODE));
             }
             Assert.Equal(0, Ui.Count(sheet, 6, 10, 13, 20, Ui.Dark));
+            // With the QR text empty, the text checked beside it is still drawn and recorded.
+            Ui.Get<TextBox>(form, "qrTextBox").Text = "";
+            Ui.Click(Ui.Get<CheckBox>(form, "strCheck"));
+            Ui.Get<TextBox>(form, "strTextBox").Text = "AB";
+            Ui.Set(form, "noSave", false);
+            Ui.Make(form);
+            Assert.True(Ui.Get<bool>(form, "noSave"));
+            Assert.True(Ui.Count(Ui.SheetBox(form).BackgroundImage, 124.5f, 10, 1, 10, Ui.Frame) > 0);
         });
     }
 }

@@ -489,7 +489,7 @@ namespace LabelMaker
             {
                 return;
             }
-            else if (indexStr > 0 || indexStr < 0)
+            else if (indexStr != 0)
             {
                 barCodeStr = "*" + barCodeStr;
             }

@@ -1068,7 +1068,7 @@ namespace LabelMaker
                 }
                 patternBrush = new TextureBrush(patImage, WrapMode.Tile);
             }
-            // The tile is the size of the preview box; LavelDraw repeats it across the label.
+            // The tile is the size of the preview box; LabelDraw repeats it across the label.
             Bitmap tile = new Bitmap(this.textureImgBox.Width, this.textureImgBox.Height);
             Graphics grf = Graphics.FromImage(tile);
             grf.FillRectangle(patternBrush, 0, 0, tile.Width, tile.Height);

@@ -10,7 +10,7 @@ namespace LabelMaker
         //*********************************
         // 文字列をパスで作成する
         //*********************************
-        public void CompresStr(Graphics grf, float cx, float cy, PointF strPointF)
+        public void CompressStr(Graphics grf, float cx, float cy, PointF strPointF)
         {
             // The path is built at the origin and placed later by the transform. That lets one
             // font size fill any label cell.
@@ -57,7 +57,7 @@ namespace LabelMaker
             //ばらまきの場合
             if (separateCheck.Checked)
             {
-                // LavelDraw reads labelData.fusionStr, so it must be set before each draw.
+                // LabelDraw reads labelData.fusionStr, so it must be set before each draw.
                 labelData.fusionStr = labelData.serialNo1.ToString();            //数値をラベルデータ変数fusionStrに代入
                 if (frontFixCheck.Checked)
                 {
@@ -71,12 +71,12 @@ namespace LabelMaker
                 {
                     for (x = 0; x < setCount; x++)
                     {
-                        LavelDraw();                                //描画内容をブレンダにしてライン描画
+                        LabelDraw();                                //描画内容をブレンダにしてライン描画
                     }
                 }
                 else
                 {
-                    LavelDraw();                                    //描画内容をブレンダにしてライン描画
+                    LabelDraw();                                    //描画内容をブレンダにしてライン描画
                 }
             }
             //連番の場合
@@ -119,7 +119,7 @@ namespace LabelMaker
                             // The counter advances after fusionStr is built, so the first label
                             // carries the start value.
                             labelData.serialNo1++;                                            //前部連番自動加算
-                            LavelDraw();                                //描画内容をブレンダにしてライン描画
+                            LabelDraw();                                //描画内容をブレンダにしてライン描画
                         }
                         // The start value is restored so each repeat of the set begins again from
                         // frontNumeric.
@@ -142,12 +142,12 @@ namespace LabelMaker
                 {
                     for (x = 0; x < setCount; x++)
                     {
-                        LavelDraw();                                //描画内容をブレンダにしてライン描画
+                        LabelDraw();                                //描画内容をブレンダにしてライン描画
                     }
                 }
                 else
                 {
-                    LavelDraw();                                    //描画内容をブレンダにしてライン描画
+                    LabelDraw();                                    //描画内容をブレンダにしてライン描画
                 }
             }
             //バーコードの場合
@@ -165,12 +165,12 @@ namespace LabelMaker
                 {
                     for (x = 0; x < setCount; x++)
                     {
-                        LavelDraw();                                //描画内容をブレンダにしてライン描画
+                        LabelDraw();                                //描画内容をブレンダにしてライン描画
                     }
                 }
                 else
                 {
-                    LavelDraw();                                    //描画内容をブレンダにしてライン描画
+                    LabelDraw();                                    //描画内容をブレンダにしてライン描画
                 }
             }
             // The mode blocks are independent ifs. Any combination that is checked draws in this
@@ -182,12 +182,12 @@ namespace LabelMaker
                 {
                     for (x = 0; x < setCount; x++)
                     {
-                        LavelDraw();                                //描画内容をブレンダにしてライン描画
+                        LabelDraw();                                //描画内容をブレンダにしてライン描画
                     }
                 }
                 else
                 {
-                    LavelDraw();                                    //描画内容をブレンダにしてライン描画
+                    LabelDraw();                                    //描画内容をブレンダにしてライン描画
                 }
             }
             //QRコードの場合
@@ -198,7 +198,7 @@ namespace LabelMaker
                     // An empty QR text draws no QR code. What the modes above drew is still
                     // recorded and the view reset before leaving.
                     noSave = true;
-                    FirstCarsol();
+                    FirstCursor();
                     return;
                 }
                 
@@ -216,12 +216,12 @@ namespace LabelMaker
                 {
                     for (x = 0; x < setCount; x++)
                     {
-                        LavelDraw();                                //描画内容をブレンダにしてライン描画
+                        LabelDraw();                                //描画内容をブレンダにしてライン描画
                     }
                 }
                 else
                 {
-                    LavelDraw();                                    //描画内容をブレンダにしてライン描画
+                    LabelDraw();                                    //描画内容をブレンダにしてライン描画
                 }
             }
 
@@ -229,7 +229,7 @@ namespace LabelMaker
             noSave = true;        //ラベル保存判定用変数
 
             //印刷が終わったらデフォルトの画面に戻す
-            FirstCarsol();
+            FirstCursor();
         }
 
 
@@ -594,13 +594,13 @@ namespace LabelMaker
         {
             labelData.width = (int)widthNumeric.Value;
 
-            FirstCarsol();                                                  //描画表示を更新
+            FirstCursor();                                                  //描画表示を更新
         }
 
         private void HeightNumeric_ValueChanged(object sender, EventArgs e)
         {
             labelData.height = (int)heightNumeric.Value;
-            FirstCarsol();
+            FirstCursor();
         }
 
         private void SpacingNumeric_ValueChanged(object sender, EventArgs e)
@@ -1176,7 +1176,7 @@ namespace LabelMaker
             // The cursor returns to the first printable cell (printX, printY).
             writePosition = new PointF(printX, printY);         //数値位置初期化
 
-            FirstCarsol();                      //描画エリア初期配置呼び出し
+            FirstCursor();                      //描画エリア初期配置呼び出し
         }
 
         private void PrintDocument_PrintPage(object sender, System.Drawing.Printing.PrintPageEventArgs e)

@@ -225,7 +225,7 @@ namespace LabelMaker
             toolPanel.Location = new Point(771, 26);
             DrawPatSize(patSize);
             DrawPatRotate(patRound);
-            FirstCarsol();
+            FirstCursor();
         }
 
         //初期化
@@ -403,7 +403,7 @@ namespace LabelMaker
             g.Dispose();
         }
         //キャレット初期表示
-        public void FirstCarsol()
+        public void FirstCursor()
         {
             GridDraw();
             Graphics fg = CreateGraphics();
@@ -429,7 +429,7 @@ namespace LabelMaker
         }
 
         //ラベル作成処理
-        public void LavelDraw()
+        public void LabelDraw()
         {
             Image workImage;
             int pixWidth;
@@ -623,11 +623,11 @@ namespace LabelMaker
             else
             {
                 // In barcode or shrunken-text mode the caption is laid out at half its measured
-                // width and 0.5 mm less height, and is drawn through CompresStr instead of
+                // width and 0.5 mm less height, and is drawn through CompressStr instead of
                 // DrawString.
                 sizef1 = new SizeF(sizef1.Width * 0.5f, sizef1.Height - 0.5f);
                 dest = new PointF(writePosition.X + (labelData.width - sizef1.Width) * 1.060f / 2, writePosition.Y + (labelData.height - sizef1.Height) / 2 + downY + strDownY);
-                CompresStr(g, sizef1.Width, 2, dest);
+                CompressStr(g, sizef1.Width, 2, dest);
             }
             //QRコード
             if (qrCheckBox.Checked == true)

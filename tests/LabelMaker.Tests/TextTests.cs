@@ -52,7 +52,7 @@ public class TextTests
             Ui.Click(Ui.Get<CheckBox>(form, "strCheck"));
             Ui.Get<TextBox>(form, "strTextBox").Text = "ABC";
             Ui.Make(form);
-            // CompresStr fills the path 2 mm high inside the second cell (65..125 mm).
+            // CompressStr fills the path 2 mm high inside the second cell (65..125 mm).
             Image sheet = Ui.SheetBox(form).Image;
             var rows = Enumerable.Range(5, 30).Where(y => Ui.Count(sheet, 66, y, 58, 1, Ui.Dark) > 0).ToList();
             Assert.NotEmpty(rows);

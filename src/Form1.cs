@@ -28,7 +28,7 @@ namespace LabelMaker
         private Pen linePen;
         private Pen movePen;
         private Mutex mutex;
-        public Form1.LabelData labelData;
+        public LabelData labelData;
         private MenuStrip menuStrip;
         private ToolStripMenuItem ファイルToolStripMenuItem;
         private ToolStripMenuItem 新規作成ToolStripMenuItem;
@@ -302,10 +302,10 @@ namespace LabelMaker
             // Forcing 100 dpi makes millimetre page units on this bitmap map the same way
             // regardless of the screen DPI.
             bitmap.SetResolution(100, 100);
-            DrawShowBox.Image = (Image)bitmap;
+            DrawShowBox.Image = bitmap;
             // Both boxes share one Bitmap instance, so drawing on either image changes the other
             // too.
-            backupPicture.Image = (Image)bitmap;
+            backupPicture.Image = bitmap;
             g.Dispose();
         }
         // 初期設定
@@ -346,7 +346,6 @@ namespace LabelMaker
             float DotWidth;
             Bitmap OBitmap = new Bitmap(DrawShowBox.Width, DrawShowBox.Height);
             OBitmap.SetResolution(100, 100);
-            Pen normalPen = new Pen(Color.White, 0.1f);
             Pen dashPageLnPen = new Pen(Color.RoyalBlue, 0.1f);
             dashPageLnPen.DashStyle = DashStyle.DashDot;
             Pen userRangePen = new Pen(Color.Red, 0.1f);
@@ -399,7 +398,7 @@ namespace LabelMaker
             g.PageUnit = GraphicsUnit.Pixel;
             g.DrawRectangles(userRangePen, new RectangleF[] { printDocument.DefaultPageSettings.PrintableArea });
             DrawShowBox.BackgroundImage?.Dispose();
-            DrawShowBox.BackgroundImage = (Image)OBitmap;
+            DrawShowBox.BackgroundImage = OBitmap;
             g.Dispose();
         }
         //キャレット初期表示
@@ -422,7 +421,7 @@ namespace LabelMaker
             labelData.width = (float)widthNumeric.Value;
             labelData.height = (float)heightNumeric.Value;
             fg.DrawRectangle(movePen, writePosition.X, writePosition.Y, labelData.width, labelData.height);
-            DrawShowBox.BackgroundImage = (Image)resultBitmap;
+            DrawShowBox.BackgroundImage = resultBitmap;
 
             workGraphic.Dispose();
             fg.Dispose();
@@ -477,8 +476,8 @@ namespace LabelMaker
             RectangleF rectpf = new RectangleF(writePosition.X, writePosition.Y, labelData.width, labelData.height);
             if (labelData.patternEnabled)
             {
-                patternColor1Panel.BackColor = Color.FromArgb((int)labelData.patternColor1_R, (int)labelData.patternColor1_G, (int)labelData.patternColor1_B);
-                patternColor2Panel.BackColor = Color.FromArgb((int)labelData.patternColor2_R, (int)labelData.patternColor2_G, (int)labelData.patternColor2_B);
+                patternColor1Panel.BackColor = Color.FromArgb(labelData.patternColor1_R, labelData.patternColor1_G, labelData.patternColor1_B);
+                patternColor2Panel.BackColor = Color.FromArgb(labelData.patternColor2_R, labelData.patternColor2_G, labelData.patternColor2_B);
                 ObjectFromData();
                 TextureBrush textureBrush = new TextureBrush(textureImgBox.Image, WrapMode.Tile);
                 // Scales the pattern tile uniformly by pattSize before rotation is applied.
@@ -602,7 +601,7 @@ namespace LabelMaker
             StringFormat stringFormat = new StringFormat();
             // ※垂直方向の配置を上寄せにするには、Alignment指定ではなくLineAlignment指定を使用します。
             stringFormat.LineAlignment = StringAlignment.Near;
-            Color strColor = Color.FromArgb((int)labelData.strColorPanel_R, (int)labelData.strColorPanel_G, (int)labelData.strColorPanel_B);
+            Color strColor = Color.FromArgb(labelData.strColorPanel_R, labelData.strColorPanel_G, labelData.strColorPanel_B);
             Brush solidbrush = new SolidBrush(strColor);
             sizef1 = g.MeasureString(labelData.fusionStr, labelData.strFont);
             // For shapes 5 and 6 the text is pushed downward by a quarter of its height plus a

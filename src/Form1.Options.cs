@@ -190,10 +190,9 @@ namespace LabelMaker
         //線の太さ増減
         private void ThicknessDomainUD_SelectedItemChanged(object sender, EventArgs e)
         {
-            int thickness = this.thicknessDomainUD.SelectedIndex;
             // Indexes 0–3 map to widths of 0.1, 1.2, 2 and 3. Any other index leaves the width
             // unchanged.
-            switch (thickness)
+            switch (this.thicknessDomainUD.SelectedIndex)
             {
                 case 0:
                     this.thickness = 0.1f;
@@ -771,7 +770,7 @@ namespace LabelMaker
         //パターン
         public void DrawPatSize(int count)
         {
-            Pen shapesPen = new Pen(Color.DarkRed);
+            Pen outlinePen = new Pen(Color.DarkRed);
             Pen bgPen = new Pen(Color.MistyRose);
             Brush br = new SolidBrush(Color.Red);
             // The marker moves 16 pixels per step. Step 0 puts its tip at x = 8 and step 12 puts
@@ -787,7 +786,7 @@ namespace LabelMaker
             Graphics grf = Graphics.FromImage(this.patSizePictureBox.Image);
             grf.SmoothingMode = SmoothingMode.HighQuality;
             grf.FillPolygon(br, pat);
-            grf.DrawPolygon(shapesPen, pat);
+            grf.DrawPolygon(outlinePen, pat);
             // The line is redrawn in the background colour over one edge of the triangle, which
             // softens that side of the outline.
             grf.DrawLine(bgPen, pat[0], pat[1]);
@@ -798,15 +797,15 @@ namespace LabelMaker
         {
             PointF pt = new PointF(0, 0);
             Point cntPt = new Point(104, 104);
-            double ratio = 80;
+            double needleLength = 80;
             // 0.01745 is about π/180, so count is an angle in degrees. It is doubled below, which
             // makes the 0–90 range enforced by the round buttons sweep the needle through a half
             // turn.
-            double radius = count * 0.01745f;
-            Pen pty = new Pen(Color.Red, 3f);
-            Pen shapesPen = new Pen(Color.DarkRed, 2f);
+            double radian = count * 0.01745f;
+            Pen needlePen = new Pen(Color.Red, 3f);
+            Pen outlinePen = new Pen(Color.DarkRed, 2f);
             Brush tmpBrush = new SolidBrush(Color.Red);
-            pty.EndCap = LineCap.Triangle;
+            needlePen.EndCap = LineCap.Triangle;
             Bitmap basBmp = new Bitmap(this.patRoundPictureBox.Width, this.patRoundPictureBox.Height);
             this.patRoundPictureBox.Image = basBmp;
             Graphics grf = Graphics.FromImage(this.patRoundPictureBox.Image);
@@ -814,12 +813,12 @@ namespace LabelMaker
             // The needle is 80 pixels long from centre (104, 104). At 0 it points left to (24,
             // 104), at 45 it points straight up to (104, 24), and at 90 it points right to (184,
             // 104).
-            pt.X = (float)((double)104 - (ratio * Math.Cos(radius * 2)));
-            pt.Y = (float)((double)104 - (ratio * Math.Sin(radius * 2)));
+            pt.X = (float)(cntPt.X - (needleLength * Math.Cos(radian * 2)));
+            pt.Y = (float)(cntPt.Y - (needleLength * Math.Sin(radian * 2)));
             // The hub is 16 pixels wide, centred on (104, 104).
             grf.FillEllipse(tmpBrush, 96, 96, 16, 16);
-            grf.DrawEllipse(shapesPen, 96, 96, 16, 16);
-            grf.DrawLine(pty, cntPt, pt);
+            grf.DrawEllipse(outlinePen, 96, 96, 16, 16);
+            grf.DrawLine(needlePen, cntPt, pt);
             grf.Dispose();
         }
 
@@ -851,50 +850,50 @@ namespace LabelMaker
         //パターンサイズセット
         public float PattSizeFromTrackBar(int barValue)
         {
-            float patSize = 0.4f;
+            float scale = 0.4f;
             switch (barValue)
             {
                 case 0:
-                    patSize = 0.4f;
+                    scale = 0.4f;
                     break;
                 case 1:
-                    patSize = 0.5f;
+                    scale = 0.5f;
                     break;
                 case 2:
-                    patSize = 0.6f;
+                    scale = 0.6f;
                     break;
                 case 3:
-                    patSize = 0.7f;
+                    scale = 0.7f;
                     break;
                 case 4:
-                    patSize = 0.8f;
+                    scale = 0.8f;
                     break;
                 case 5:
-                    patSize = 0.9f;
+                    scale = 0.9f;
                     break;
                 case 6:
-                    patSize = 1.0f;
+                    scale = 1.0f;
                     break;
                 case 7:
-                    patSize = 1.1f;
+                    scale = 1.1f;
                     break;
                 case 8:
-                    patSize = 1.2f;
+                    scale = 1.2f;
                     break;
                 case 9:
-                    patSize = 1.3f;
+                    scale = 1.3f;
                     break;
                 case 10:
-                    patSize = 1.4f;
+                    scale = 1.4f;
                     break;
                 case 11:
-                    patSize = 1.5f;
+                    scale = 1.5f;
                     break;
                 case 12:
-                    patSize = 1.6f;
+                    scale = 1.6f;
                     break;
             }
-            return patSize;
+            return scale;
         }
 
         //回転減

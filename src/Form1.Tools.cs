@@ -271,7 +271,7 @@ namespace LabelMaker
         {
             //マウスが入った瞬間に初期化へ
 
-            Point tempLoct1 = toolPanel.Location;   //apPanel_MouseEnterの時点での表示点
+            Point tempLoct1 = toolPanel.Location;   //ToolPanel_MouseEnterの時点での表示点
 
             // Stops a pending collapse so the panel is not shrunk while the pointer is over it.
             if (smallTimer.Enabled)
@@ -329,7 +329,7 @@ namespace LabelMaker
 
         private void ToolUpButton_Click(object sender, EventArgs e)
         {
-            Point TempLoct1 = toolPanel.Location;   //ubButtonに触れた時点での表示点
+            Point TempLoct1 = toolPanel.Location;   //toolUpButtonに触れた時点での表示点
 
             toolPanel.Dock = DockStyle.None;
             if (toolPanel.Location.X != 0)
@@ -372,7 +372,7 @@ namespace LabelMaker
 
         private void RockButton_Click(object sender, EventArgs e)
         {
-            Point TempLoct1 = toolPanel.Location;   //ubButtonに触れた時点での表示点
+            Point TempLoct1 = toolPanel.Location;   //rockButtonに触れた時点での表示点
             toolPanel.Dock = DockStyle.None;
             if (toolPanel.Location.X == 0)
             {
